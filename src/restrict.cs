@@ -1,0 +1,20 @@
+[global::System.Serializable]
+public class restrict : global::UnityEngine.MonoBehaviour 
+{
+	public restrict() : base()
+	{
+	}
+	
+	public virtual void Start()
+	{
+	}
+	
+	public virtual void Update()
+	{
+		// Limits x to between -1 and 2.7; y and z pass through unchanged.
+		var x = global::UnityEngine.Mathf.Clamp(this.transform.position.x, -1.00000F, 2.70000F);
+		var new_pos = this.transform.position;
+		new_pos.x = x;
+		this.transform.position = new_pos;
+	}
+}
