@@ -1,10 +1,6 @@
 [global::System.Serializable]
 public class CameraHeightFixer : global::UnityEngine.MonoBehaviour 
 {
-	public CameraHeightFixer() : base()
-	{
-	}
-	
 	public virtual void Start()
 	{
 	}

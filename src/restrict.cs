@@ -1,10 +1,6 @@
 [global::System.Serializable]
 public class restrict : global::UnityEngine.MonoBehaviour 
 {
-	public restrict() : base()
-	{
-	}
-	
 	public virtual void Start()
 	{
 	}
